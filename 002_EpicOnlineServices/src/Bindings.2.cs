@@ -38,5 +38,13 @@ namespace Epic.OnlineServices
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
+
+		/// <summary>
+		/// Wraps an existing native object by pointer without running a native constructor.
+		/// </summary>
+		public Bindings(IntPtr obj)
+			: base(obj)
+		{
+		}
 	}
 }
