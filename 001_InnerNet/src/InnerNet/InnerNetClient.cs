@@ -19,5 +19,23 @@ namespace InnerNet {
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleMessage_b__123_11_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
+
+        private static readonly nint NativeMethodInfoPtr__HandleMessage_b__123_7_Private_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__HandleMessage_b__123_11_Private_Void_0;
+
+        static InnerNetClient() {
+            UnhollowerBaseLib.Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InnerNet", "InnerNetClient");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr);
+            // The compiler-generated handlers are found by name, returning System.Void with no parameters.
+            NativeMethodInfoPtr__HandleMessage_b__123_7_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr, false, "<HandleMessage>b__123_7", "System.Void");
+            NativeMethodInfoPtr__HandleMessage_b__123_11_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<InnerNetClient>.NativeClassPtr, false, "<HandleMessage>b__123_11", "System.Void");
+        }
+
+        public InnerNetClient(nint pointer) : base(pointer) {
+        }
+
+        public class TotalGameData {
+        }
     }
 }

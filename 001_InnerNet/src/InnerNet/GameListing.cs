@@ -1,0 +1,4 @@
+namespace InnerNet {
+    public class GameListing {
+    }
+}
