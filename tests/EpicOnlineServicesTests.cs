@@ -69,4 +69,13 @@ public unsafe class EpicOnlineServicesTests
         Assert.Equal(IL2CPP.il2cpp_class_get_type(klass), SwitchInitializeOptionsSystemInitializeOptionsInternal.Il2CppType.Pointer);
 #pragma warning restore CS0618
     }
+
+    [Fact]
+    public void SwitchInitializeOptionsKeepsEachFieldApart()
+    {
+        IntPtr onNetworkRequested = new IntPtr(0x7F12_3456_7890);
+        SwitchInitializeOptionsSystemInitializeOptionsInternal options = new SwitchInitializeOptionsSystemInitializeOptionsInternal { m_ApiVersion = 1, m_OnNetworkRequested = onNetworkRequested, m_CacheStorageSizekB = 64, m_CacheStorageIndex = 2 };
+
+        Assert.Equal((1, onNetworkRequested, 64, 2), (options.m_ApiVersion, options.m_OnNetworkRequested, options.m_CacheStorageSizekB, options.m_CacheStorageIndex));
+    }
 }

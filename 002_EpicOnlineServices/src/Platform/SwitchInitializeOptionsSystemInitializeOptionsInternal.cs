@@ -25,11 +25,11 @@ namespace Epic.OnlineServices.Platform
         /// </summary>
         [FieldOffset(0)]
         public Int32 m_ApiVersion;
-        [FieldOffset(4)]
-        public IntPtr m_OnNetworkRequested;
         [FieldOffset(8)]
+        public IntPtr m_OnNetworkRequested;
+        [FieldOffset(16)]
         public Int32 m_CacheStorageSizekB;
-        [FieldOffset(12)]
+        [FieldOffset(20)]
         public Int32 m_CacheStorageIndex;
         /// <summary>
         /// These are native method handles for the property accessors, the Set overloads and
