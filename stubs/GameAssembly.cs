@@ -22,8 +22,6 @@ namespace UnhollowerBaseLib.Runtime
 
         private static readonly ConcurrentDictionary<IntPtr, NativeMethod> Bodies = new ConcurrentDictionary<IntPtr, NativeMethod>();
 
-        private static readonly ConcurrentDictionary<IntPtr, bool> InitializedClasses = new ConcurrentDictionary<IntPtr, bool>();
-
         public static void Define(IntPtr method, NativeMethod body) => Bodies[method] = body;
 
         public static IntPtr New(IntPtr klass) => Allocate(klass, 0);
@@ -46,7 +44,10 @@ namespace UnhollowerBaseLib.Runtime
 
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => Handle($"type {klass}");
 
-        public static void il2cpp_runtime_class_init(IntPtr klass) => InitializedClasses[klass] = true;
+        // No class here has a native static initializer, so there is nothing to run.
+        public static void il2cpp_runtime_class_init(IntPtr klass)
+        {
+        }
 
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + HeaderSize;
 
