@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnityEngine;
 using TMPro;
-using System.Collections;
 
 /// <summary>
 /// Show returns the Il2CppSystem enumerator type, not the System.Collections one.
