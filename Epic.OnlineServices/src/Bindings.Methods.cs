@@ -25,7 +25,7 @@ namespace Epic.OnlineServices
 			// Must run before unboxing: when the native call threw, its result pointer cannot be
 			// unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
-			return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Result*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(1)]
@@ -36,7 +36,7 @@ namespace Epic.OnlineServices
 			// Null argument block, since shutdown takes no parameters.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Bindings.NativeMethodInfoPtr_EOS_Shutdown_Internal_Static_Result_0, IntPtr.Zero, null, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
-			return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Result*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		/// <summary>

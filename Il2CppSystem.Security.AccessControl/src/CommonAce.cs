@@ -30,17 +30,16 @@ namespace Il2CppSystem.Security.AccessControl
                 // call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* intPtr = null;
                 // The method is resolved against the object's runtime class, so an override in a
                 // native subclass is the one invoked. The getter takes no arguments, hence the
                 // null argument array.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BinaryLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BinaryLength_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // A native exception lands in exc rather than unwinding through managed frames; it
                 // must be rethrown here before the result is touched, since obj is not valid then.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns a boxed Int32, so the value is read out of the unboxed
                 // object payload; a non-int return type would make this read wrong.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                return *(int*)IL2CPP.il2cpp_object_unbox(obj);
             }
         }
 

@@ -5,7 +5,7 @@ namespace InnerNet {
             nint exception = default;
             // Passes no arguments (null argument array); the exception slot receives the native
             // exception pointer, and it stays zero when the call succeeds.
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleMessage_b__123_7_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleMessage_b__123_7_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // Must follow the invoke directly, so a native failure surfaces as a managed exception
             // and is never silently dropped.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -16,7 +16,7 @@ namespace InnerNet {
         public unsafe void _HandleMessage_b__123_11() {
             nint exception = default;
             // Same pattern as above: no arguments, and the instance must not be null.
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleMessage_b__123_11_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HandleMessage_b__123_11_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
